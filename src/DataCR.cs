@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class DataCR
+{
+	public static DataCR instance = new();
+	public int TotalCoin = PlayerPrefs.GetInt("TotalCoin");
+	public void SaveZmienne()
+	{
+		PlayerPrefs.SetInt("TotalCoin", TotalCoin);
+	}
+}
